@@ -13,7 +13,7 @@ namespace Infragistics.Windows.Themes
         public abstract Assembly Assembly { get; }
 
         /// <summary>
-        /// Gets the theme/resource name part that the information.
+        /// Gets the theme/resource name part of the information.
         /// </summary>
         public abstract string Theme { get; }
 

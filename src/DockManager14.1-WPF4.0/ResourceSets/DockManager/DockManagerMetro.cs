@@ -4,7 +4,7 @@ using System.Reflection;
 namespace Infragistics.Windows.Themes
 {
     /// <summary>
-    /// Indicates the theme to use for the <see cref="Infragistics.Windows.DockManager.XamDockManager"/> why using the managed styling engine.
+    /// Indicates the theme to use for the <see cref="Infragistics.Windows.DockManager.XamDockManager"/> when using the managed styling engine.
     /// </summary>
     /// <remarks>
     ///   <para class="note"><b>Note:</b> for best performance, when using <see cref="Infragistics.Windows.Styles.ApplicationThemeManager"/> make sure it is initialized as a static resource as described in the <see cref="Infragistics.Windows.Styles.ApplicationThemeManager"/> topic</para>
@@ -75,7 +75,7 @@ namespace Infragistics.Windows.Themes
             }
 
             /// <summary>
-            /// Gets the theme/resource name part that the information.
+            /// Gets the theme/resource name part of the information.
             /// </summary>
             public override string Theme
             {
