@@ -22,8 +22,7 @@ namespace Infragistics.Windows.Themes.Tests
             using (Stream stream = library.GetManifestResourceStream(resourcePath.Replace('\\', '/')))
             {
                 Assert.NotNull(stream);
-                XElement root = XDocument.Load(stream).Root;
-                Assert.Equal(XName.Get("ResourceDictionary", "http://schemas.microsoft.com/winfx/2006/xaml/presentation"), root.Name);
+                Assert.Equal(XName.Get("ResourceDictionary", "http://schemas.microsoft.com/winfx/2006/xaml/presentation"), XDocument.Load(stream).Root.Name);
             }
         }
     }
